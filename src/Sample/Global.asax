@@ -1,0 +1,1 @@
+<%@ Application Inherits="Sample.MvcApplication" Language="C#" %>
