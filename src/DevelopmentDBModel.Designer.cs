@@ -2,6 +2,16 @@
 
 using System;
 
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("DevelopmentDBModel", "FK_Checkings_Tasks_TaskID", "Tasks", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(Sample.Data.Tasks), "Checkins", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Sample.Data.Checkins), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("DevelopmentDBModel", "FK_Files_Checkins_CheckinID", "Checkins", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(Sample.Data.Checkins), "Files", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Sample.Data.Files), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("DevelopmentDBModel", "FK_Developers_DeveloperID", "Developers", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(Sample.Data.Developers), "VirtualMachines", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Sample.Data.VirtualMachines), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("DevelopmentDBModel", "FK_Developers_Projects_ProjectID", "Projects", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(Sample.Data.Projects), "Developers", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Sample.Data.Developers), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("DevelopmentDBModel", "FK_ScrumNotes_Projects_ProjectID", "Projects", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(Sample.Data.Projects), "Scrums", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Sample.Data.Scrums), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("DevelopmentDBModel", "FK_ScrumNotes_ScrumMeetings_MeetingID", "ScrumMeetings", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(Sample.Data.ScrumMeetings), "Scrums", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Sample.Data.Scrums), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("DevelopmentDBModel", "FK_Tasks_Projects_ProjectID", "Projects", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(Sample.Data.Projects), "Tasks", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Sample.Data.Tasks), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("DevelopmentDBModel", "FK_Tasks_TaskID_ParentTaskID", "Tasks", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Sample.Data.Tasks), "Tasks1", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Sample.Data.Tasks), true)]
+
 namespace Sample.Data
 {
     /// <summary>

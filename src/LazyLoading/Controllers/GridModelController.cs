@@ -54,6 +54,7 @@ namespace Sample.Controllers
             grid.Features.Add(new GridUpdating() { EditMode = GridEditMode.Row });
             grid.Features.Add(new GridGroupBy { Type = OpType.Remote });
             grid.Features.Add(new GridFiltering { Type = OpType.Remote });
+            grid.ColumnLayouts.Add(GetDevelopersLayout());
             return grid;
         }
 
