@@ -67,13 +67,20 @@ function renderGrid(element, options) {
         };
     }
 
+    // A record's nested children: a collection, or one related record.
+    function isChild(value) {
+        return value !== null && typeof value == "object";
+    }
+
     function table(parent, records, columns, layouts, primaryKey, top) {
-        columns = columns || (records[0] ? Object.keys(records[0]).filter(function (k) {
-            return records[0][k] === null || typeof records[0][k] != "object";
-        }).map(function (k) { return { Key: k, HeaderText: k }; }) : []);
+        columns = columns || (records[0] ? Object.keys(records[0]).filter(function (k) { return !isChild(records[0][k]); })
+            .map(function (k) { return { Key: k, HeaderText: k }; }) : []);
         var t = add(parent, "table"), head = add(t, "tr"), group;
         t.border = 1;
-        columns.forEach(function (c) { if (top) header(add(head, "th", c.HeaderText), c.Key); else add(head, "th", c.HeaderText); });
+        columns.forEach(function (c) {
+            var th = add(head, "th", c.HeaderText);
+            if (top) header(th, c.Key);
+        });
         if (top && features.GridFiltering) {
             var filters = add(t, "tr");
             columns.forEach(function (c) {
@@ -88,7 +95,7 @@ function renderGrid(element, options) {
             var tr = add(t, "tr");
             columns.forEach(function (c) { add(tr, "td", text(record[c.Key])); });
             if (top && features.GridUpdating && features.GridUpdating.EditMode == "Row") edit(tr, record, columns);
-            var nested = Object.keys(record).filter(function (k) { return record[k] !== null && typeof record[k] == "object"; });
+            var nested = Object.keys(record).filter(function (k) { return isChild(record[k]); });
             if (!nested.length && !layouts.length) return;
             var cell = add(add(t, "tr"), "td");
             cell.colSpan = columns.length + 1;
